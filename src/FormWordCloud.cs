@@ -33,7 +33,7 @@ public class FormWordCloud : MonoBehaviour {
 			float r = Mathf.Sqrt(1 - y * y);
 			float phi = i * inc;
 			Vector3 p = new Vector3(Mathf.Cos(phi) * r * size, y * size, Mathf.Sin (phi) * r * size);
-			GameObject go = Instantiate(childObject, transform.position + p, Quaternion.identity) as GameObject;
+			GameObject go = Instantiate(childObject, transform.position + p, Quaternion.identity);
 			go.transform.parent = this.transform;
 		}
 	}

@@ -10,8 +10,8 @@ public struct Quaternion {
 public class Object {
 	public Transform transform = new();
 
-	public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) {
-		GameObject go = new();
+	public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object, new() {
+		T go = new();
 		go.transform.position = position;
 		return go;
 	}
