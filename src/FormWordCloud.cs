@@ -13,11 +13,11 @@ public class FormWordCloud : MonoBehaviour {
 		Transform cameraTransform = Camera.main.transform;
 		
 		// Look through the transform list to look at the camera.
-		foreach (Transform h in transform) {
-			h.LookAt(cameraTransform.position);
+		foreach (Transform child in transform) {
+			child.LookAt(cameraTransform.position);
 			// LookAt points local +Z at the camera; the 180° yaw turns the item's front toward it
 			// so text reads forward rather than mirrored.
-			h.Rotate(0, 180, 0);
+			child.Rotate(0, 180, 0);
 		}
 	}
 
